@@ -172,5 +172,92 @@ namespace MT0526
 				}
 			}
 		}
+		[System.Diagnostics.DebuggerStepThrough()]
+		private void InitializeComponent()
+		{
+			lbl伝票番号 = new System.Windows.Forms.Label();
+			txt伝票番号From = new WelvolorTextBox.WelvolorTextBox();
+			lbl売変 = new System.Windows.Forms.Label();
+			lbl移動先店舗 = new System.Windows.Forms.Label();
+			lbl年月 = new System.Windows.Forms.Label();
+			lbl伝票日付 = new System.Windows.Forms.Label();
+			lbl入荷日付 = new System.Windows.Forms.Label();
+			SuspendLayout();
+			//
+			//lbl伝票番号
+			//
+			lbl伝票番号.Location = new System.Drawing.Point(12, 15);
+			lbl伝票番号.Name = "lbl伝票番号";
+			lbl伝票番号.Size = new System.Drawing.Size(70, 19);
+			lbl伝票番号.Text = "伝票番号";
+			//
+			//txt伝票番号From
+			//
+			txt伝票番号From.Location = new System.Drawing.Point(90, 12);
+			txt伝票番号From.MaxLength = 8;
+			txt伝票番号From.Name = "txt伝票番号From";
+			txt伝票番号From.Size = new System.Drawing.Size(80, 19);
+			txt伝票番号From.TabIndex = 0;
+			//
+			//lbl売変
+			//
+			lbl売変.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			lbl売変.Location = new System.Drawing.Point(12, 45);
+			lbl売変.Name = "lbl売変";
+			lbl売変.Size = new System.Drawing.Size(80, 24);
+			lbl売変.Text = "売変";
+			lbl売変.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			//
+			//lbl移動先店舗
+			//
+			lbl移動先店舗.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			lbl移動先店舗.Location = new System.Drawing.Point(98, 45);
+			lbl移動先店舗.Name = "lbl移動先店舗";
+			lbl移動先店舗.Size = new System.Drawing.Size(80, 24);
+			lbl移動先店舗.Text = "移動先店舗";
+			lbl移動先店舗.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			//
+			//lbl年月
+			//
+			lbl年月.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			lbl年月.Location = new System.Drawing.Point(184, 45);
+			lbl年月.Name = "lbl年月";
+			lbl年月.Size = new System.Drawing.Size(80, 24);
+			lbl年月.Text = "年月";
+			lbl年月.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			//
+			//lbl伝票日付
+			//
+			lbl伝票日付.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			lbl伝票日付.Location = new System.Drawing.Point(270, 45);
+			lbl伝票日付.Name = "lbl伝票日付";
+			lbl伝票日付.Size = new System.Drawing.Size(80, 24);
+			lbl伝票日付.Text = "伝票日付";
+			lbl伝票日付.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			//
+			//lbl入荷日付
+			//
+			lbl入荷日付.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			lbl入荷日付.Location = new System.Drawing.Point(356, 45);
+			lbl入荷日付.Name = "lbl入荷日付";
+			lbl入荷日付.Size = new System.Drawing.Size(80, 24);
+			lbl入荷日付.Text = "入荷日付";
+			lbl入荷日付.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			//
+			//mFrmMT0526
+			//
+			ClientSize = new System.Drawing.Size(450, 85);
+			Controls.Add(lbl伝票番号);
+			Controls.Add(txt伝票番号From);
+			Controls.Add(lbl売変);
+			Controls.Add(lbl移動先店舗);
+			Controls.Add(lbl年月);
+			Controls.Add(lbl伝票日付);
+			Controls.Add(lbl入荷日付);
+			Name = "mFrmMT0526";
+			Text = "MT0526";
+			ResumeLayout(false);
+			PerformLayout();
+		}
 	}
 }
