@@ -20,13 +20,13 @@ namespace MT0526
 			set
 			{
 				if (_txt伝票番号From != null) {
-					((System.Windows.Forms.Control)_txt伝票番号From).KeyDown -= txt伝票番号From_KeyDown;
-					((System.Windows.Forms.Control)_txt伝票番号From).LostFocus -= txt伝票番号From_LostFocus;
+					_txt伝票番号From.KeyDown -= txt伝票番号From_KeyDown;
+					_txt伝票番号From.LostFocus -= txt伝票番号From_LostFocus;
 				}
 				_txt伝票番号From = value;
 				if (value != null) {
-					((System.Windows.Forms.Control)value).KeyDown += txt伝票番号From_KeyDown;
-					((System.Windows.Forms.Control)value).LostFocus += txt伝票番号From_LostFocus;
+					value.KeyDown += txt伝票番号From_KeyDown;
+					value.LostFocus += txt伝票番号From_LostFocus;
 				}
 			}
 		}
