@@ -99,11 +99,11 @@ namespace MT0526
 			set
 			{
 				if (_lbl売変 != null) {
-					_lbl売変.MouseClick -= lbl特売_MouseClick;
+					_lbl売変.MouseClick -= lbl売変_MouseClick;
 				}
 				_lbl売変 = value;
 				if (value != null) {
-					value.MouseClick += lbl特売_MouseClick;
+					value.MouseClick += lbl売変_MouseClick;
 				}
 			}
 		}

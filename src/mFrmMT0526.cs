@@ -26,7 +26,7 @@ namespace MT0526
 			}
 		}
 
-		private void lbl特売_MouseClick(object sender, MouseEventArgs e)
+		private void lbl売変_MouseClick(object sender, MouseEventArgs e)
 		{
 			SwitchLabel(lbl売変);
 		}
